@@ -1,0 +1,6 @@
+namespace Mimeria.Common
+{
+    public class MObject
+    {
+    }
+}
